@@ -1,0 +1,10 @@
+using System.Collections;
+
+public class PlayerClassList : ArrayList
+{
+    public PlayerClassList()
+    {
+        // The string must match MultiPlayer's namespace and class name exactly.
+        Add("MyPlayer.MultiPlayer");
+    }
+}
