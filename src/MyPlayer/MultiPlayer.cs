@@ -6,6 +6,8 @@ namespace MyPlayer
 {
     public class MultiPlayer : PlayerBase
     {
+        public PlayerBase mPlayer1, mPlayer2, mPlayer3, mPlayer4;
+
         public MultiPlayer()
         {
             Title = "MultiPlayer";
