@@ -23,10 +23,10 @@ namespace MyPlayer
         public override void Judge(int Index, ref JudgeResult result)
         {
             // Index must be in range for every sub-player's PlayList.
-            PlayListElement p1p = ((PlayListElement)mPlayer1.PlayList[Index]);
-            PlayListElement p2p = ((PlayListElement)mPlayer2.PlayList[Index]);
-            PlayListElement p3p = ((PlayListElement)mPlayer3.PlayList[Index]);
-            PlayListElement p4p = ((PlayListElement)mPlayer4.PlayList[Index]);
+            PlayListElement p1p = (PlayListElement)mPlayer1.PlayList[Index];
+            PlayListElement p2p = (PlayListElement)mPlayer2.PlayList[Index];
+            PlayListElement p3p = (PlayListElement)mPlayer3.PlayList[Index];
+            PlayListElement p4p = (PlayListElement)mPlayer4.PlayList[Index];
 
             if (p1p.Judge == Judgement.Buy && p2p.Judge == Judgement.Buy && p3p.Judge == Judgement.Buy && p4p.Judge == Judgement.Buy)
             {
